@@ -770,6 +770,7 @@ namespace WindowsFormsApplication1
 			// 
 			this.serialupdate.Name = "serialupdate";
 			resources.ApplyResources(this.serialupdate, "serialupdate");
+			this.serialupdate.Click += new System.EventHandler(this.serialupdate_Click);
 			// 
 			// tabPage10
 			// 

@@ -1,4 +1,6 @@
 using System;
+using System.Collections.Generic;
+using System.Diagnostics;
 using System.IO;
 using System.Reflection;
 using System.Windows.Forms;
@@ -43,5 +45,45 @@ static class Show
         ((Button)f2.Controls["ok"]).PerformClick();
         Tick(form, "timer1");
         Tick(form, "timer2");
+    }
+
+    // clicks, closing each message box that the click shows (read as Mono keeps it); returns their texts
+    public static List<string> Messages(Action click)
+    {
+        var texts = new List<string>();
+        var timer = new Timer { Interval = 50 };
+        timer.Tick += (sender, e) =>
+        {
+            foreach (Form box in Application.OpenForms)
+                if (box.GetType().Name == "MessageBoxForm")
+                {
+                    texts.Add((string)box.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(box));
+                    box.Close();
+                    break;
+                }
+        };
+        timer.Start();
+        click();
+        timer.Dispose();
+        return texts;
+    }
+
+    // a name that Mono's GetPortNames lists, for the stand-in's link
+    public const string Link = "/dev/ttyACM42";
+
+    // starts the Arduino stand-in and waits until it listens on Link
+    public static Process Arduino()
+    {
+        var script = Path.GetFullPath(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "../../../../stubs/arduino.py"));
+        var arduino = Process.Start(new ProcessStartInfo("python3", script + " " + Link) { UseShellExecute = false, RedirectStandardOutput = true });
+        arduino.StandardOutput.ReadLine();
+        return arduino;
+    }
+
+    // stops the stand-in and returns what it printed that was not read yet
+    public static string Stop(Process arduino)
+    {
+        Process.Start("kill", arduino.Id.ToString()).WaitForExit();
+        return arduino.StandardOutput.ReadToEnd();
     }
 }
