@@ -521,11 +521,11 @@ namespace WindowsFormsApplication1
                 // any earlier file there is overwritten.
                 System.IO.TextWriter tw = new System.IO.StreamWriter("fireworks.txt");
 
-                // The file layout is one value per line: Namet, the tab count, the eight port
-                // codes in sequence order, then the eight delays. The delays are written as the
-                // raw control values, not the hundredths sent over the serial line. Any reader
+                // The file layout is one value per line: the show's name, the tab count, the eight
+                // port codes in sequence order, then the eight delays. The delays are written as
+                // the raw control values, not the hundredths sent over the serial line. Any reader
                 // must keep this order.
-                tw.WriteLine(Namet.ToString());
+                tw.WriteLine(Namet.Text);
                 // The tab count is saved so a reader knows how many sequences were in use. All
                 // eight codes and delays are still written.
                 tw.WriteLine(tabControl1.TabCount.ToString());
@@ -548,6 +548,103 @@ namespace WindowsFormsApplication1
                 tw.WriteLine(num7.Value);
                 tw.WriteLine(num8.Value);
                 tw.Close();
+            }
+        }
+
+        private void openToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            if (openFileDialog1.ShowDialog() == DialogResult.OK)
+            {
+                // The file is read in the layout that Save writes: the name, the tab count, the
+                // eight port codes, then the eight delays.
+                System.IO.TextReader tr = new System.IO.StreamReader(openFileDialog1.FileName);
+                f2.name = tr.ReadLine();
+                f2.tabs = int.Parse(tr.ReadLine());
+                // Digit d of a code checks port d, with the same box order as the upload.
+                string code = tr.ReadLine();
+                Box1.Checked = code.Contains("1");
+                Box2.Checked = code.Contains("2");
+                Box3.Checked = code.Contains("3");
+                Box4.Checked = code.Contains("4");
+                Box5.Checked = code.Contains("5");
+                Box6.Checked = code.Contains("6");
+                Box7.Checked = code.Contains("7");
+                Box9.Checked = code.Contains("8");
+                code = tr.ReadLine();
+                checkBox19.Checked = code.Contains("1");
+                checkBox24.Checked = code.Contains("2");
+                checkBox25.Checked = code.Contains("3");
+                checkBox22.Checked = code.Contains("4");
+                checkBox1.Checked = code.Contains("5");
+                checkBox23.Checked = code.Contains("6");
+                checkBox26.Checked = code.Contains("7");
+                checkBox21.Checked = code.Contains("8");
+                code = tr.ReadLine();
+                checkBox269.Checked = code.Contains("1");
+                checkBox273.Checked = code.Contains("2");
+                checkBox274.Checked = code.Contains("3");
+                checkBox271.Checked = code.Contains("4");
+                checkBox268.Checked = code.Contains("5");
+                checkBox272.Checked = code.Contains("6");
+                checkBox275.Checked = code.Contains("7");
+                checkBox270.Checked = code.Contains("8");
+                code = tr.ReadLine();
+                checkBox66.Checked = code.Contains("1");
+                checkBox70.Checked = code.Contains("2");
+                checkBox71.Checked = code.Contains("3");
+                checkBox68.Checked = code.Contains("4");
+                checkBox65.Checked = code.Contains("5");
+                checkBox69.Checked = code.Contains("6");
+                checkBox72.Checked = code.Contains("7");
+                checkBox67.Checked = code.Contains("8");
+                code = tr.ReadLine();
+                checkBox57.Checked = code.Contains("1");
+                checkBox61.Checked = code.Contains("2");
+                checkBox62.Checked = code.Contains("3");
+                checkBox59.Checked = code.Contains("4");
+                checkBox56.Checked = code.Contains("5");
+                checkBox60.Checked = code.Contains("6");
+                checkBox63.Checked = code.Contains("7");
+                checkBox58.Checked = code.Contains("8");
+                code = tr.ReadLine();
+                checkBox48.Checked = code.Contains("1");
+                checkBox52.Checked = code.Contains("2");
+                checkBox53.Checked = code.Contains("3");
+                checkBox50.Checked = code.Contains("4");
+                checkBox47.Checked = code.Contains("5");
+                checkBox51.Checked = code.Contains("6");
+                checkBox54.Checked = code.Contains("7");
+                checkBox49.Checked = code.Contains("8");
+                code = tr.ReadLine();
+                checkBox39.Checked = code.Contains("1");
+                checkBox43.Checked = code.Contains("2");
+                checkBox44.Checked = code.Contains("3");
+                checkBox41.Checked = code.Contains("4");
+                checkBox38.Checked = code.Contains("5");
+                checkBox42.Checked = code.Contains("6");
+                checkBox45.Checked = code.Contains("7");
+                checkBox40.Checked = code.Contains("8");
+                code = tr.ReadLine();
+                checkBox30.Checked = code.Contains("1");
+                checkBox34.Checked = code.Contains("2");
+                checkBox35.Checked = code.Contains("3");
+                checkBox32.Checked = code.Contains("4");
+                checkBox29.Checked = code.Contains("5");
+                checkBox33.Checked = code.Contains("6");
+                checkBox36.Checked = code.Contains("7");
+                checkBox31.Checked = code.Contains("8");
+                numericUpDown1.Value = decimal.Parse(tr.ReadLine());
+                num2.Value = decimal.Parse(tr.ReadLine());
+                num3.Value = decimal.Parse(tr.ReadLine());
+                num4.Value = decimal.Parse(tr.ReadLine());
+                num5.Value = decimal.Parse(tr.ReadLine());
+                num6.Value = decimal.Parse(tr.ReadLine());
+                num7.Value = decimal.Parse(tr.ReadLine());
+                num8.Value = decimal.Parse(tr.ReadLine());
+                tr.Close();
+                // timer1 rebuilds the tabs from f2.tabs and timer2 shows them.
+                done = 0;
+                f2.showseq = true;
             }
         }
 

@@ -86,4 +86,22 @@ static class Show
         Process.Start("kill", arduino.Id.ToString()).WaitForExit();
         return arduino.StandardOutput.ReadToEnd();
     }
+
+    // clicks File > Open and picks the file in openFileDialog1 as a user would (Mono's dialog)
+    public static void OpenFile(Form1 form, string path)
+    {
+        var dialog = Get<OpenFileDialog>(form, "openFileDialog1");
+        var timer = new Timer { Interval = 50 };
+        timer.Tick += (sender, e) =>
+        {
+            if (!((Form)typeof(FileDialog).GetField("form", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(dialog)).Visible)
+                return;
+            timer.Stop();
+            ((ComboBox)typeof(FileDialog).GetField("fileNameComboBox", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(dialog)).Text = path;
+            ((Button)typeof(FileDialog).GetField("openSaveButton", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(dialog)).PerformClick();
+        };
+        timer.Start();
+        Click(form, "openToolStripMenuItem");
+        timer.Dispose();
+    }
 }
