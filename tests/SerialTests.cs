@@ -93,7 +93,18 @@ public class SerialTests
 
             box.Text = Show.Link;
             Show.Tick(form, "timer1");
-            Assert.Equal(Show.Link, Show.Get<SerialPort>(form, "serialPort1").PortName);
+            var port = Show.Get<SerialPort>(form, "serialPort1");
+            Assert.Equal(Show.Link, port.PortName);
+
+            // an open port, as an upload leaves it, is reopened on the port chosen next
+            var second = Show.Arduino("/dev/ttyACM43");
+            port.Open();
+            box.Text = "/dev/ttyACM43";
+            Show.Tick(form, "timer1");
+            Assert.Equal("/dev/ttyACM43", port.PortName);
+            Assert.True(port.IsOpen);
+            port.Close();
+            Show.Stop(second);
         }
         Show.Stop(arduino);
     }

@@ -71,11 +71,11 @@ static class Show
     // a name that Mono's GetPortNames lists, for the stand-in's link
     public const string Link = "/dev/ttyACM42";
 
-    // starts the Arduino stand-in and waits until it listens on Link
-    public static Process Arduino()
+    // starts the Arduino stand-in and waits until it listens on the link
+    public static Process Arduino(string link = Link)
     {
         var script = Path.GetFullPath(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "../../../../stubs/arduino.py"));
-        var arduino = Process.Start(new ProcessStartInfo("python3", script + " " + Link) { UseShellExecute = false, RedirectStandardOutput = true });
+        var arduino = Process.Start(new ProcessStartInfo("python3", script + " " + link) { UseShellExecute = false, RedirectStandardOutput = true });
         arduino.StandardOutput.ReadLine();
         return arduino;
     }
