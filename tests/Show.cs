@@ -19,7 +19,7 @@ static class Show
         return form;
     }
 
-    public static T Get<T>(object form, string name)
+    public static T Get<T>(Form1 form, string name)
     {
         return (T)form.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance).GetValue(form);
     }
