@@ -361,7 +361,15 @@ namespace WindowsFormsApplication1
         /// </summary>
         private void noneToolStripMenuItem1_Click(object sender, EventArgs e)
         {
-            serialPort1.StopBits = System.IO.Ports.StopBits.None;
+            // A serial port has at least one stop bit: the port refuses None and keeps its setting.
+            try
+            {
+                serialPort1.StopBits = System.IO.Ports.StopBits.None;
+            }
+            catch (ArgumentOutOfRangeException)
+            {
+                MessageBox.Show("A serial port needs at least one stop bit", "Serial Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
+            }
         }
 
         private void toolStripMenuItem14_Click(object sender, EventArgs e)

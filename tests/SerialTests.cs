@@ -77,6 +77,9 @@ public class SerialTests
             Assert.Equal(StopBits.Two, port.StopBits);
             Show.Click(form, "toolStripMenuItem14");
             Assert.Equal(StopBits.One, port.StopBits);
+            // a port takes no None stop bits: it is told and the setting stays
+            Assert.Single(Show.Messages(() => Show.Click(form, "noneToolStripMenuItem1")));
+            Assert.Equal(StopBits.One, port.StopBits);
         }
     }
 
