@@ -86,8 +86,16 @@ namespace WindowsFormsApplication1
                     {
                         // The port is opened only when it is closed, and the settings chosen in
                         // the menus apply from here. The port stays open after the upload, so the
-                        // next upload reuses it.
-                        serialPort1.Open();
+                        // next upload reuses it. A port that is busy or gone sends nothing.
+                        try
+                        {
+                            serialPort1.Open();
+                        }
+                        catch (Exception ex)
+                        {
+                            MessageBox.Show("Cannot open " + serialPort1.PortName + ": " + ex.Message, "Upload Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                            return;
+                        }
                     }
                     {
                         // The line protocol is "s" to start, then eight delay lines, then eight

@@ -617,10 +617,17 @@ namespace WindowsFormsApplication1
                     {
                         // Setting PortName while the port is open throws, so the port is closed
                         // first, renamed and then opened again to keep the connection on the newly
-                        // chosen port.
+                        // chosen port. A new port that is busy or gone leaves it closed.
                         serialPort1.Close();
                         serialPort1.PortName = serialBox1.Text.ToString();
-                        serialPort1.Open();
+                        try
+                        {
+                            serialPort1.Open();
+                        }
+                        catch (Exception ex)
+                        {
+                            MessageBox.Show("Cannot open " + serialPort1.PortName + ": " + ex.Message, "Serial Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                        }
                     }
                     else //set the new port name
                     {

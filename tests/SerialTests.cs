@@ -29,8 +29,13 @@ public class SerialTests
 
             Assert.Equal(new[] { "No firing port is selected in Sequence1" }, messages);
             Assert.False(Show.Get<SerialPort>(form, "serialPort1").IsOpen);
+            Assert.Equal("", Show.Stop(arduino));
+
+            // a port that is gone is told, not thrown
+            Show.Get<CheckBox>(form, "Box1").Checked = true;
+            Assert.Single(Show.Messages(() => Show.Get<Button>(form, "upload").PerformClick()));
+            Assert.False(Show.Get<SerialPort>(form, "serialPort1").IsOpen);
         }
-        Assert.Equal("", Show.Stop(arduino));
     }
 
     [Fact]
@@ -106,8 +111,14 @@ public class SerialTests
             Show.Tick(form, "timer1");
             Assert.Equal("/dev/ttyACM43", port.PortName);
             Assert.True(port.IsOpen);
-            port.Close();
             Show.Stop(second);
+
+            // a port that is gone is told, not thrown, and the port stays closed
+            box.Text = Show.Link;
+            Show.Tick(form, "timer1");
+            box.Text = "/dev/ttyACM43";
+            Assert.Single(Show.Messages(() => Show.Tick(form, "timer1")));
+            Assert.False(port.IsOpen);
         }
         Show.Stop(arduino);
     }
