@@ -406,7 +406,7 @@ namespace WindowsFormsApplication1
 			this.Namet = new System.Windows.Forms.Label();
 			this.Box5 = new System.Windows.Forms.CheckBox();
 			this.Box1 = new System.Windows.Forms.CheckBox();
-			this.Box9 = new System.Windows.Forms.CheckBox();
+			this.Box8 = new System.Windows.Forms.CheckBox();
 			this.Box4 = new System.Windows.Forms.CheckBox();
 			this.Box6 = new System.Windows.Forms.CheckBox();
 			this.Box2 = new System.Windows.Forms.CheckBox();
@@ -3236,7 +3236,7 @@ namespace WindowsFormsApplication1
 			this.tabPage1.Controls.Add(this.Namet);
 			this.tabPage1.Controls.Add(this.Box5);
 			this.tabPage1.Controls.Add(this.Box1);
-			this.tabPage1.Controls.Add(this.Box9);
+			this.tabPage1.Controls.Add(this.Box8);
 			this.tabPage1.Controls.Add(this.Box4);
 			this.tabPage1.Controls.Add(this.Box6);
 			this.tabPage1.Controls.Add(this.Box2);
@@ -3276,11 +3276,11 @@ namespace WindowsFormsApplication1
 			this.Box1.Name = "Box1";
 			this.Box1.UseVisualStyleBackColor = true;
 			// 
-			// Box9
+			// Box8
 			// 
-			resources.ApplyResources(this.Box9, "Box9");
-			this.Box9.Name = "Box9";
-			this.Box9.UseVisualStyleBackColor = true;
+			resources.ApplyResources(this.Box8, "Box8");
+			this.Box8.Name = "Box8";
+			this.Box8.UseVisualStyleBackColor = true;
 			// 
 			// Box4
 			// 

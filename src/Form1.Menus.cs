@@ -16,7 +16,7 @@ namespace WindowsFormsApplication1
                 // Each check runs only when that sequence's tab exists. A sequence beyond TabCount
                 // counts as valid. Every failing sequence shows its own message before the upload
                 // is refused, so the user may see several dialogs.
-                if (tabControl1.TabCount >= 1 && Box1.Checked == false && Box2.Checked == false && Box3.Checked == false && Box4.Checked == false && Box5.Checked == false && Box6.Checked == false && Box7.Checked == false && Box9.Checked == false)
+                if (tabControl1.TabCount >= 1 && Box1.Checked == false && Box2.Checked == false && Box3.Checked == false && Box4.Checked == false && Box5.Checked == false && Box6.Checked == false && Box7.Checked == false && Box8.Checked == false)
                 {
                     MessageBox.Show("No firing port is selected in Sequence1", "Upload Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
                     ok1 = false;
@@ -122,7 +122,7 @@ namespace WindowsFormsApplication1
                             aindex = (10 * aindex) + 6;
                         if (Box7.Checked == true)
                             aindex = (10 * aindex) + 7;
-                        if (Box9.Checked == true)
+                        if (Box8.Checked == true)
                             aindex = (10 * aindex) + 8;
                         // The checkboxes are not tested in name order. The position in this chain
                         // decides the port number, so checkBox19 is port 1 and checkBox1 is port 5
@@ -419,7 +419,7 @@ namespace WindowsFormsApplication1
                     aindex = (10 * aindex) + 6;
                 if (Box7.Checked == true)
                     aindex = (10 * aindex) + 7;
-                if (Box9.Checked == true)
+                if (Box8.Checked == true)
                     aindex = (10 * aindex) + 8;
                 if (checkBox19.Checked == true)
                     bindex = 1;
@@ -585,7 +585,7 @@ namespace WindowsFormsApplication1
                 Box5.Checked = code.Contains("5");
                 Box6.Checked = code.Contains("6");
                 Box7.Checked = code.Contains("7");
-                Box9.Checked = code.Contains("8");
+                Box8.Checked = code.Contains("8");
                 code = tr.ReadLine();
                 checkBox19.Checked = code.Contains("1");
                 checkBox24.Checked = code.Contains("2");

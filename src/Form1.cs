@@ -377,7 +377,7 @@ namespace WindowsFormsApplication1
         private Label Namet;
         private CheckBox Box5;
         private CheckBox Box1;
-        private CheckBox Box9;
+        private CheckBox Box8;
         private CheckBox Box4;
         private CheckBox Box6;
         private CheckBox Box2;

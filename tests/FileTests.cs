@@ -32,14 +32,14 @@ public class FileTests
         {
             Show.Get<Button>(form, "Start").PerformClick();
             Show.Make(form, "Finale", 3, false);
-            Show.Get<CheckBox>(form, "Box9").Checked = true;
+            Show.Get<CheckBox>(form, "Box8").Checked = true;
             Show.Get<CheckBox>(form, "checkBox268").Checked = true;
             Show.Get<NumericUpDown>(form, "num3").Value = 1.5m;
             Show.Click(form, "toolStripMenuItem1");
 
             Show.Click(form, "newToolStripMenuItem");
             Show.Make(form, "Other", 5, false);
-            Show.Get<CheckBox>(form, "Box9").Checked = false;
+            Show.Get<CheckBox>(form, "Box8").Checked = false;
             Show.Get<CheckBox>(form, "Box1").Checked = true;
             Show.Get<NumericUpDown>(form, "num3").Value = 0;
 
@@ -49,7 +49,7 @@ public class FileTests
 
             Assert.Equal("Finale", Show.Get<Label>(form, "Namet").Text);
             Assert.Equal(3, Show.Get<TabControl>(form, "tabControl1").TabCount);
-            Assert.True(Show.Get<CheckBox>(form, "Box9").Checked);
+            Assert.True(Show.Get<CheckBox>(form, "Box8").Checked);
             Assert.False(Show.Get<CheckBox>(form, "Box1").Checked);
             Assert.True(Show.Get<CheckBox>(form, "checkBox268").Checked);
             Assert.Equal(1.5m, Show.Get<NumericUpDown>(form, "num3").Value);

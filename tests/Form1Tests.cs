@@ -22,7 +22,7 @@ public class Form1Tests
             for (int i = 1; i <= 8; i++)
                 Assert.Equal("Sequence" + i, Show.Get<TabPage>(form, "tabPage" + i).Text);
             Assert.Equal("Port 5", Show.Get<CheckBox>(form, "checkBox1").Text);
-            Assert.Equal("Port 8", Show.Get<CheckBox>(form, "Box9").Text);
+            Assert.Equal("Port 8", Show.Get<CheckBox>(form, "Box8").Text);
         }
     }
 

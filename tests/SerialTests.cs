@@ -46,7 +46,7 @@ public class SerialTests
         {
             Show.Get<CheckBox>(form, "Box2").Checked = true;
             Show.Get<CheckBox>(form, "Box5").Checked = true;
-            Show.Get<CheckBox>(form, "Box9").Checked = true;
+            Show.Get<CheckBox>(form, "Box8").Checked = true;
             Show.Get<CheckBox>(form, "checkBox19").Checked = true;
             Show.Get<NumericUpDown>(form, "numericUpDown1").Value = 1.5m;
             Show.Get<NumericUpDown>(form, "num2").Value = 2;
