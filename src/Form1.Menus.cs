@@ -678,7 +678,7 @@ namespace WindowsFormsApplication1
                 w.WriteLine(message.Visible.ToString());
                 // The tab count is always the third line, in both branches.
                 w.WriteLine(tabControl1.TabCount.ToString());
-                w.WriteLine(message.Text.ToString());
+                w.WriteLine(message.Text);
 
                 w.Close();
             }

@@ -456,12 +456,10 @@ namespace WindowsFormsApplication1
             serialPort1.DataBits = 8;
             serialPort1.StopBits = StopBits.One;
 
-            string p;
             //find the serial ports that are avaliable
             foreach (string s in SerialPort.GetPortNames())
             {
-                p = s;
-                serialBox1.Items.Add(p);
+                serialBox1.Items.Add(s);
             }
 
             // With no ports found the box stays empty, and timer1_Tick then leaves the serial port
@@ -619,7 +617,7 @@ namespace WindowsFormsApplication1
                         // first, renamed and then opened again to keep the connection on the newly
                         // chosen port. A new port that is busy or gone leaves it closed.
                         serialPort1.Close();
-                        serialPort1.PortName = serialBox1.Text.ToString();
+                        serialPort1.PortName = serialBox1.Text;
                         try
                         {
                             serialPort1.Open();
@@ -631,7 +629,7 @@ namespace WindowsFormsApplication1
                     }
                     else //set the new port name
                     {
-                        serialPort1.PortName = serialBox1.Text.ToString();
+                        serialPort1.PortName = serialBox1.Text;
                     }
                 }
             }
