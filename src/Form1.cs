@@ -430,7 +430,7 @@ namespace WindowsFormsApplication1
         /// Port name seen on the previous timer1 tick, compared against the combo box to detect a
         /// change of port.
         /// </summary>
-        string item;
+        string lastport;
         /// <summary>
         /// done is a latch for the tab rebuild in timer1_Tick: 0 means the page set still has to be
         /// built from f2.tabs, and 1 means it is finished.
@@ -608,7 +608,7 @@ namespace WindowsFormsApplication1
             if (serialBox1.Text != "")
             {
                 // if the check the serialbox is not changed then continue with the same serial port
-                if (serialBox1.Text != item) 
+                if (serialBox1.Text != lastport) 
                 {
                     //if the port is opened it will close it and reopen it on the new port
                     if (serialPort1.IsOpen == true)
@@ -635,7 +635,7 @@ namespace WindowsFormsApplication1
             }
             // This runs even when the box is empty, so clearing the selection and then picking the
             // same port again still counts as a change on the next tick.
-            item = serialBox1.Text;
+            lastport = serialBox1.Text;
         }
 
         private void newToolStripMenuItem_Click(object sender, EventArgs e)
