@@ -492,8 +492,8 @@ namespace WindowsFormsApplication1
         }
 
         /// <summary>
-        /// Resets the shared Form2 to one step with an empty name and the message box hidden before
-        /// the user fills it in.
+        /// Resets the shared Form2 to one sequence with an empty name and the message box hidden
+        /// before the user fills it in.
         /// </summary>
         private void Start_Click(object sender, EventArgs e)
         {
@@ -534,8 +534,8 @@ namespace WindowsFormsApplication1
             
 
             // Pages are added only after Form2 is hidden and always in ascending order, so they
-            // appear as steps 2, 3, 4 and so on after the first page. For example, tabs == 4
-            // re-adds tabPage2 to tabPage4, giving four steps in total.
+            // appear as sequences 2, 3, 4 and so on after the first page. For example, tabs == 4
+            // re-adds tabPage2 to tabPage4, giving four sequences in total.
             if (f2.tabs == 2 && done == 0 && f2.Visible == false)
             {
                 tabControl1.TabPages.Add(tabPage2);
